@@ -448,6 +448,8 @@ namespace ontimeextension.IncidentService {
         
         public string IncidentNumber;
         
+        public string Description;
+        
         public string Notes;
         
         public string Goals;

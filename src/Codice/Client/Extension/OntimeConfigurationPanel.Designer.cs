@@ -120,6 +120,7 @@ namespace Codice.Client.Extension
             this.taskOnBranchRadioButton.Name = "taskOnBranchRadioButton";
             this.taskOnBranchRadioButton.Size = ((System.Drawing.Size)(resources.GetObject("taskOnBranchRadioButton.Size")));
             this.taskOnBranchRadioButton.Text = resources.GetString("taskOnBranchRadioButton.Text");
+            this.taskOnBranchRadioButton.CheckedChanged += new System.EventHandler(this.asociations_enablement);
             //
             // i3Label1
             //
@@ -410,7 +411,7 @@ namespace Codice.Client.Extension
             this.incidentPrefixTextbox.ScrollBars = ((System.Windows.Forms.ScrollBars)(resources.GetObject("incidentPrefixTextbox.ScrollBars")));
             this.incidentPrefixTextbox.Size = ((System.Drawing.Size)(resources.GetObject("incidentPrefixTextbox.Size")));
             this.incidentPrefixTextbox.TabIndex = ((int)(resources.GetObject("incidentPrefixTextbox.TabIndex")));
-            this.incidentPrefixTextbox.Tag = "User Story prefix";
+            this.incidentPrefixTextbox.Tag = "Incident prefix";
             this.incidentPrefixTextbox.Text = resources.GetString("incidentPrefixTextbox.Text");
             this.incidentPrefixTextbox.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("incidentPrefixTextbox.TextAlign")));
             this.incidentPrefixTextbox.Visible = ((bool)(resources.GetObject("incidentPrefixTextbox.Visible")));
@@ -468,7 +469,7 @@ namespace Codice.Client.Extension
             this.featurePrefixTextbox.ScrollBars = ((System.Windows.Forms.ScrollBars)(resources.GetObject("featurePrefixTextbox.ScrollBars")));
             this.featurePrefixTextbox.Size = ((System.Drawing.Size)(resources.GetObject("featurePrefixTextbox.Size")));
             this.featurePrefixTextbox.TabIndex = ((int)(resources.GetObject("featurePrefixTextbox.TabIndex")));
-            this.featurePrefixTextbox.Tag = "Test Case prefix";
+            this.featurePrefixTextbox.Tag = "Feature prefix";
             this.featurePrefixTextbox.Text = resources.GetString("featurePrefixTextbox.Text");
             this.featurePrefixTextbox.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("featurePrefixTextbox.TextAlign")));
             this.featurePrefixTextbox.Visible = ((bool)(resources.GetObject("featurePrefixTextbox.Visible")));
