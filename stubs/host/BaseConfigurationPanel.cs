@@ -1,7 +1,6 @@
 // Stand-in for the version-control client's settings panel base (not the real client): creates the
 // controls that an extension's panel designer names, and the methods it calls.
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 using Codice.I3;
@@ -19,8 +18,6 @@ namespace Codice.Client.Extension
         protected Button i3Button1 = new Button();
         protected Button testConnectionButton = new Button();
         protected Label separatorLabel = new Label();
-
-        public event EventHandler ConfigurationDirty;
 
         public BaseConfigurationPanel()
         {
@@ -68,10 +65,9 @@ namespace Codice.Client.Extension
             configuration.BranchPrefix = branchPrefixTextBox.Text;
         }
 
+        // The client marks its settings dialog as changed; this stand-in has nothing to mark.
         protected void OnConfigurationDirty(object sender, EventArgs e)
         {
-            if (ConfigurationDirty != null)
-                ConfigurationDirty(sender, e);
         }
     }
 }
