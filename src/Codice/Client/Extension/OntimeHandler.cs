@@ -128,7 +128,7 @@ namespace Codice.Client.Extension
                 PlasticTask ltask = new PlasticTask();
                 // Tasks expose Notes rather than Description, so the notes fill the description.
                 ltask.Description = task.Notes;
-                ltask.Id = GetPlasticPrefix(OnTimeDefaultLinks.TASK_PREFIX) + id.ToString();
+                ltask.Id = GetPlasticPrefix(OnTimeDefaultLinks.TASK_ID) + id.ToString();
                 ltask.Owner = ResolveUserName(task.AssignedToId);
                 ltask.Status = ResolveType(task.StatusTypeId);
                 ltask.Title = task.Name;
