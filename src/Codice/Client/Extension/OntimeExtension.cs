@@ -88,7 +88,7 @@ namespace Codice.Client.Extension
                 OnTimeExtensionConfigurationLink link = GetOnTimeLinkFromId(id[i]);
                 
                 string objectType = null;
-                int numType = -1;
+                int itemNumber = -1;
                 if (link == null)
                 {
                     // No prefix matched, so the id is read as a bare defect number: "42" fetches
@@ -96,7 +96,7 @@ namespace Codice.Client.Extension
                     objectType = OnTimeDefaultLinks.DEFECT_ID;
                     try
                     {
-                        numType = Int32.Parse(id[i]);
+                        itemNumber = Int32.Parse(id[i]);
                     }
                     catch (Exception)
                     {
@@ -107,7 +107,7 @@ namespace Codice.Client.Extension
                 {
                     objectType = link.ontimeobject;
                     // Strips the prefix, so "def15" with prefix "def" gives 15.
-                    numType = Int32.Parse(
+                    itemNumber = Int32.Parse(
                         id[i].Substring(link.plasticprefix.Length));
                 }
 
@@ -115,19 +115,19 @@ namespace Codice.Client.Extension
                 switch (objectType)
                 {
                 case OnTimeDefaultLinks.DEFECT_ID:
-                    tasks[i] = mHandler.GetDefectById(numType);
+                    tasks[i] = mHandler.GetDefectById(itemNumber);
                     break;
 
                 case OnTimeDefaultLinks.TASK_ID:
-                    tasks[i] = mHandler.GetTaskById(numType);
+                    tasks[i] = mHandler.GetTaskById(itemNumber);
                     break;
 
                 case OnTimeDefaultLinks.FEATURE_ID:
-                    tasks[i] = mHandler.GetFeatureById(numType);
+                    tasks[i] = mHandler.GetFeatureById(itemNumber);
                     break;
 
                 case OnTimeDefaultLinks.INCIDENT_ID:
-                    tasks[i] = mHandler.GetIncidentById(numType);
+                    tasks[i] = mHandler.GetIncidentById(itemNumber);
                     break;
                 }
             }
@@ -173,12 +173,12 @@ namespace Codice.Client.Extension
 
             string url = mConfig.BrowseBaseUrl + link.ontimeuri;
             // Throws if the part after the prefix is not an integer.
-            int numType = Int32.Parse(id.Substring(link.plasticprefix.Length));
+            int itemNumber = Int32.Parse(id.Substring(link.plasticprefix.Length));
 
             // Process.Start with a URL opens it in the default browser. For example,
             // "/defects/viewdefect.aspx?defectid={0}" with id "def15" opens defectid=15 under
             // BrowseBaseUrl.
-            Process.Start(String.Format(url, numType));
+            Process.Start(String.Format(url, itemNumber));
         }
         
         /// <summary>
