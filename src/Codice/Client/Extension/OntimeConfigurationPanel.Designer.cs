@@ -715,16 +715,16 @@ namespace Codice.Client.Extension
         {
             base.SetConfiguration(configuration);
 
-            OntimeExtensionConfiguration rtcConfig = configuration as OntimeExtensionConfiguration;
+            OntimeExtensionConfiguration ontimeConfig = configuration as OntimeExtensionConfiguration;
 
-            if (rtcConfig == null)
+            if (ontimeConfig == null)
                 return;
 
-            webServerUrlTextBox.Text = rtcConfig.BrowseBaseUrl;
-            sdkUrlTextBox.Text = rtcConfig.ServiceBaseUrl;
-            securityTokenTextBox.Text = rtcConfig.SecurityToken;
+            webServerUrlTextBox.Text = ontimeConfig.BrowseBaseUrl;
+            sdkUrlTextBox.Text = ontimeConfig.ServiceBaseUrl;
+            securityTokenTextBox.Text = ontimeConfig.SecurityToken;
 
-            SetConfigurationLinks(rtcConfig.Links);
+            SetConfigurationLinks(ontimeConfig.Links);
         }
 
         private OnTimeExtensionConfigurationLink[] GetConfigurationLinks()
